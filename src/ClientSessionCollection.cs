@@ -5,7 +5,7 @@ namespace TrackIt.Core.ClientSession
     using System.Collections.ObjectModel;
 
     [Serializable]
-    public class ClientSessionCollection : System.Collections.ObjectModel.ReadOnlyCollection<IClientSession>
+    public class ClientSessionCollection : ReadOnlyCollection<IClientSession>
     {
         /// <summary>
         /// Wraps the given list without copying it, so later changes to that list show through; a
